@@ -35,7 +35,9 @@ namespace RTDSM
         private void DriveDialog_Load(object sender, EventArgs e)
         {
             // The list is rebuilt each time the dialog is shown, so it follows the drives present
-            // at that moment.
+            // at that moment. The old selection is dropped first: under Mono, an index kept through
+            // Clear() makes the SelectedIndex = 0 below throw when the dialog is reopened.
+            driveselected.SelectedIndex = -1;
             driveselected.Items.Clear();
             foreach (DriveInfo d in DriveInfo.GetDrives())
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -54,12 +55,59 @@ namespace RTDSM.Tests
             }
         }
 
+        // The picked drive is a sparse 3 TB image, mounted last, whose size in KB doesn't fit in
+        // an int; it is then unmounted, as when a drive is unplugged, and Drive Select is opened
+        // again to go back to the first drive.
         [Fact]
         public void DoubleClickOnThePictureOpensDriveSelectAndShowsThePickedDrive()
         {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "rtdsm-drive")).FullName;
+            string image = dir + ".img";
+            Run("truncate", "-s 3T " + image);
+            Run("mkfs.ext4", "-q -F -N 16 -O ^has_journal,^resize_inode " + image);
+            Run("mount", "-o loop " + image + " " + dir);
             int drives = DriveInfo.GetDrives().Length;
+            try
+            {
+                using (var form = Open())
+                {
+                    Assert.Equal(drives, PickDrive(form, drives - 1));
+                    Shows(form, "totalLabel", d => d.TotalSize / GB, "GB", drives - 1);
+
+                    Pick(form, "freeDisp", 1);
+                    Pick(form, "usedDisp", 1);
+                    Shows(form, "usedBar", d => (d.TotalSize - d.TotalFreeSpace) / 1024 / 1024, null, drives - 1);
+                    Shows(form, "freeBar", d => d.TotalFreeSpace / 1024 / 1024, null, drives - 1);
+
+                    string total = form.Controls["totalLabel"].Text;
+                    Run("umount", dir);
+                    Pump();
+                    Assert.Equal(total, form.Controls["totalLabel"].Text);
+
+                    PickDrive(form, 0);
+                    Shows(form, "totalLabel", d => d.TotalSize / GB, "GB");
+                }
+            }
+            finally
+            {
+                Process.Start("umount", dir).WaitForExit();
+                File.Delete(image);
+                Directory.Delete(dir);
+            }
+        }
+
+        static rtdsm Open()
+        {
+            var form = new rtdsm();
+            form.Show();
+            return form;
+        }
+
+        // Double-clicks the picture, spins Drive Select to the drive and presses OK; returns how
+        // many drives the dialog listed.
+        static int PickDrive(Form form, int drive)
+        {
             int listed = -1;
-            using (var form = Open())
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 timer.Tick += (sender, e) =>
@@ -72,7 +120,7 @@ namespace RTDSM.Tests
                     timer.Stop();
                     var list = (DomainUpDown)dialog.Controls["driveselected"];
                     listed = list.Items.Count;
-                    while (list.SelectedIndex < listed - 1)
+                    while (list.SelectedIndex < drive)
                     {
                         list.DownButton();
                     }
@@ -81,17 +129,8 @@ namespace RTDSM.Tests
                 timer.Start();
                 typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(form.Controls["image"], new object[] { EventArgs.Empty });
-
-                Assert.Equal(drives, listed);
-                Shows(form, "totalLabel", d => d.TotalSize / GB, "GB", drives - 1);
             }
-        }
-
-        static rtdsm Open()
-        {
-            var form = new rtdsm();
-            form.Show();
-            return form;
+            return listed;
         }
 
         static void Pick(Form form, string list, int index)
@@ -104,10 +143,7 @@ namespace RTDSM.Tests
         static void Shows(Form form, string name, Func<DriveInfo, long> figure, string unit, int drive = 0)
         {
             long before = figure(DriveInfo.GetDrives()[drive]);
-            for (DateTime end = DateTime.Now.AddMilliseconds(300); DateTime.Now < end; Thread.Sleep(10))
-            {
-                Application.DoEvents();
-            }
+            Pump();
             Control shown = form.Controls[name];
             long after = figure(DriveInfo.GetDrives()[drive]);
 
@@ -119,6 +155,23 @@ namespace RTDSM.Tests
             }
             Assert.InRange(value, Math.Min(before, after), Math.Max(before, after));
             Assert.True(shown.Visible);
+        }
+
+        static void Pump()
+        {
+            for (DateTime end = DateTime.Now.AddMilliseconds(300); DateTime.Now < end; Thread.Sleep(10))
+            {
+                Application.DoEvents();
+            }
+        }
+
+        static void Run(string command, string arguments)
+        {
+            using (Process process = Process.Start(command, arguments))
+            {
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+            }
         }
     }
 }
